@@ -1,0 +1,376 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.VisualBasic;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Data.SqlClient;
+
+namespace SAFTv320
+{
+	public partial class frmSAFT
+	{
+		#region Documento (RG)
+		/// <summary>
+		/// Builds one Payment per receipt (document type with SAFTTipoDoc = 9) issued between
+		/// dDataInf and dDataSup and appends them to Docs, adding to any totals and entry count
+		/// already there. Item is not used. Returns false if a receipt is still open or if any
+		/// exception occurs; in that case Docs may hold only some of the receipts.
+		/// </summary>
+		private bool PreencherRecibosGerais(ref Customer[] Item, ref SourceDocumentsPayments Docs)
+		{
+			bool bOK = true;
+			SqlCommand sqlCMD;
+			SqlConnectionStringBuilder ConnBuilder;
+			int iTimOut;
+			long lDocID;
+			string sSql;
+			int iNL;
+			SourceDocumentsPaymentsPaymentLine saftRGLI;
+			ComandoSQL oComandos;
+			List<int> lTipoDocID;
+			string Sql_DocType;
+			const string sqlDocType = "SELECT DISTINCT R.IdTipoDocCC as IdTipoDoc,  T.TipoCCDoc, T.SAFTTipoDoc AS SAFT, T.DestTipoDoc As TipoEnt " + " FROM CCorrente AS R (NOLOCK)  INNER JOIN TipoDocumento AS T (NOLOCK) ON R.IdTipoDocCC = T.IdTipoDoc " + " WHERE SAFTTipoDoc = 9 ";
+			int iT2;
+			string sSqlMov;
+			int iDocID = 0;
+			int iDocIDAnterior = 0;
+			int iTipo1 = 0;
+			int iT1 = 0;
+			int iCount;
+			int Estado1 = 0;
+			string Uni = "";
+			string sSAFT_TipoTR = "";
+			bool bLinhaResTotal = false;
+			bool bActivo = false;
+			decimal XLiqCre = default(decimal);
+			decimal XLiqDeb = default(decimal);
+			decimal TotalCred = default(decimal);
+			decimal TotalDeb = default(decimal);
+			decimal LinhaDesc = default(decimal);
+			decimal ValorRetido = default(decimal);
+			SourceDocumentsPaymentsPayment xx = null;
+			sSql = "";
+			ConnBuilder = new SqlConnectionStringBuilder(m_Connect);
+			iTimOut = Conversions.ToInteger("" + ConnBuilder["Connect Timeout"]);
+			oComandos = new ComandoSQL(m_Conn, iTimOut);
+			lTipoDocID = new List<int>();
+			lDocID = 0L;
+			// Lista dos tipos de documentos a tratar
+			SqlDataReader oTDocs = null;
+			sqlCMD = m_Conn.CreateCommand();
+
+			iCount = 0;
+			iNL = 0;
+
+			// Ciclo por Tipo de Documento
+			try {
+				//Ciclo para a tabela dos tipos de documento
+				Sql_DocType = sqlDocType;
+				sSql = Sql_DocType;
+				var _with1 = sqlCMD;
+				_with1.CommandText = sSql;
+				_with1.CommandTimeout = iTimOut;
+				_with1.CommandType = CommandType.Text;
+				oTDocs = _with1.ExecuteReader();
+
+				// Preenche a lista de todos os tipos de documento obtidos na query simples no inicio da funcao
+				while (oTDocs.Read()) {
+					// Read as an int and checked back into int, so an id outside the int range
+					// throws and is reported by the generic handler.
+					lDocID = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("IdTipoDoc")));
+					lTipoDocID.Add(checked((int)lDocID));
+				}
+				oTDocs.Close();
+
+				// Esta a NULL porque o Header cria os objectos a NULL
+				if (Docs == null) {
+					Docs = new SourceDocumentsPayments();
+					Docs.TotalCredit = decimal.Zero;
+					Docs.TotalDebit = decimal.Zero;
+					Docs.NumberOfEntries = Conversions.ToString(0);
+				}
+
+				// Barra de Progresso
+				BarraV.Value = 0;
+				// One progress step per document type, not per receipt.
+				BarraV.Maximum = lTipoDocID.Count;
+				iCount = 0;
+				TotalDeb = decimal.Zero;
+				TotalCred = decimal.Zero;
+				// iDocIDAnterior is shared by all document types, so the last receipt of one type
+				// is flushed when the first row of the next type arrives, and after the loop for
+				// the final one.
+				iDocIDAnterior = -1;
+				bActivo = true;
+				var loopTo = checked(lTipoDocID.Count - 1);
+				for (iT2 = 0; iT2 <= loopTo; iT2++) {
+					AddInfo("Passar (Recibos) TipoDocID = " + lTipoDocID[iT2]);
+
+					sSqlMov = "SELECT D.SAFT_TxtNo AS PaymentRefNo, D.TxtNumDocCC AS IdentREC," + 
+						" D.IdCC AS DocID, D.DatEmiDocCC AS DataEmissao, T.SaftTipoDoc AS SAFT_Tipo, " + 
+						" T.SerieTipoDoc AS SerieSAFT, D.NumDocCC AS NumeroREC, D.SituacaoCC AS EstadoREC, " + 
+						" D.ValorCreCC AS ValorREC, D.InsertDate AS RegistoSys, D.ValorRetidoCC AS RetidoREC, " + 
+						" CASE WHEN ISNULL(DL.IdDocumento,0) > 0 THEN ISNULL(F.SAFT_TxtNo,'') " +
+						" ELSE ISNULL(DL.SAFT_TxtNo,'Sem linhas') END AS LinhaInvoiceNo, " +
+						" ISNULL(DL.DatEmiDocCC,D.DatEmiDocCC) AS LinhaDataEmissao, " + 
+						" ISNULL(L.CreDescLiqCC,0) AS LinhaDesconto, " +
+						" CASE WHEN L.TipoLiqCC = 1 THEN ISNULL(L.ValorLiqCC,0) ELSE 0 END AS DebitoLinha, " +
+						" CASE WHEN L.TipoLiqCC = 1 THEN 0 ELSE ISNULL(L.ValorLiqCC,0) END AS CreditoLinha, " +
+						" D.IdEntidade AS EntidadeID, D.Registo AS UserID, " +  
+						" T.UseSaftDoc AS SAFT_Use, ISNULL(L.IdLiqCC,0) as LiqID,  " + 
+						" 'RG ' + T.SerieTipoDoc + '/' + RTRIM(LTRIM(CAST(D.NumDocCC AS nvarchar(10)))) AS NumDocSaft   " +
+						" FROM TipoDocumento AS T (NOLOCK) " +
+						" INNER JOIN CCorrente AS D (NOLOCK) ON T.IdTipoDoc = D.IdTipoDocCC " +
+						" LEFT JOIN LiquidaCC AS L (NOLOCK) ON D.IdCC = L.IdCCliquidador " +
+						" LEFT JOIN DocumentoEnvio AS DE (NOLOCK) ON D.IdDocumento = DE.IdDocumento " +
+						" LEFT JOIN CCorrente AS DL (NOLOCK) ON L.IdCCLiquidado = DL.IdCC " +
+						" LEFT JOIN Documento AS F (NOLOCK) ON DL.IdDocumento = F.IdDocumento " +
+						" LEFT JOIN TipoLinhaCC AS R (NOLOCK) ON D.IdTipoRetencaoCC = R.IdTipoCC " +
+						" WHERE T.IdTipoDoc = " + lTipoDocID[iT2] + " AND D.DatEmiDocCC >= '" + dDataInf.ToString("yyyy-MM-dd") + "' AND D.DatEmiDocCC <= '" + dDataSup.ToString("yyyy-MM-dd") + "' ORDER BY T.IdTipoDoc, D.IdCC, L.IdLiqCC ";
+
+					sSql = sSqlMov;
+					var _with2 = sqlCMD;
+					_with2.CommandText = sSql;
+					_with2.CommandTimeout = iTimOut;
+					_with2.CommandType = CommandType.Text;
+					oTDocs = _with2.ExecuteReader();
+
+					var _with3 = BarraV;
+					_with3.Value = checked(_with3.Value + 1);
+
+					// The non-short-circuit & calls Read() even when bActivo is false, so the
+					// reader advances either way.
+					while (oTDocs.Read() & bActivo) {
+						iDocID = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("DocID")));
+						iT1 = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("LiqID")));
+
+						// The query returns one row per settlement line, ordered by IdCC, so a
+						// change of DocID means the previous receipt is complete. This relies on
+						// rows of one receipt being contiguous; a different ORDER BY would split a
+						// receipt into several payments.
+						if (iDocIDAnterior != iDocID) {
+							// Guarda o recibo anterior se existir
+							if (iDocIDAnterior != -1) {
+								if (Docs.Payment == null)
+								{
+									Docs.Payment = new SourceDocumentsPaymentsPayment[1];
+								}
+								else
+								{
+									Docs.Payment = (SourceDocumentsPaymentsPayment[])Utils.CopyArray(Docs.Payment, new SourceDocumentsPaymentsPayment[checked(Docs.Payment.Length + 1)]);
+								}
+								Docs.Payment[checked(Docs.Payment.Length - 1)] = xx;
+							}
+							xx = new SourceDocumentsPaymentsPayment();
+
+							iNL = 0;
+							iCount = checked(iCount + 1);
+						}
+
+						// Line numbers restart at 1 for each receipt, e.g. a receipt that settles
+						// three invoices gives lines 1, 2, 3.
+						iNL = checked(iNL + 1);
+
+						// Copia somente a informação do primeiro registo pois os seguintes são o
+						// resultado do JOIN existente (a informação é a mesma em cada registo do grupo)
+						if (iNL == 1) {
+							// Referência única para o pagamento
+							Uni = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("PaymentRefNo")));
+							// Falls back to the built number 'RG ' + series + '/' + number when
+							// SAFT_TxtNo is blank.
+							if (Uni.Length == 0) {
+								Uni = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("NumDocSaft")));
+							}
+							xx.PaymentRefNo = Uni;
+							xx.ATCUD = "0";
+							// Data de Emissão do Pagamento
+							xx.TransactionDate = SAFTv320.Cyraren.Rotinas.CVTextoData(Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("DataEmissao"))));
+							xx.Period = Conversions.ToString(DateAndTime.Month(xx.TransactionDate));
+							xx.SystemID = Conversions.ToString(iDocID); // USA O PK DE Documento
+							iTipo1 = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("SAFT_Tipo")));
+							switch (iTipo1) {
+								case 9:
+									xx.PaymentType = SAFTPTPaymentType.RG;
+									break;
+								default:
+									xx.PaymentType = SAFTPTPaymentType.RC;
+									break;
+							}
+							iTipo1 = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("SAFT_Use")));
+							switch (iTipo1) {
+								case 0:
+									sSAFT_TipoTR = "";
+									break;
+								case 1:
+									sSAFT_TipoTR = "M";
+									break;
+								case 2:
+									sSAFT_TipoTR = "D";
+									break;
+								case 3:
+									sSAFT_TipoTR = "?";
+									break;
+							}
+							// iTipo1 now holds SAFT_Use; any value other than 0 marks the receipt
+							// as manual (M), 0 as produced by the program (P). sSAFT_TipoTR is set
+							// here but not read later in this method.
+							bLinhaResTotal = !(iTipo1 == 0);
+
+							Estado1 = Conversions.ToInteger(Strings.Trim(Conversions.ToString("" + oTDocs.GetValue(oTDocs.GetOrdinal("EstadoREC")))));
+							// -1 means the receipt is still open; the whole export stops with
+							// false and nothing is flushed. Other negative values are exported as
+							// cancelled (A), zero and positive values as normal (N).
+							switch (Estado1) {
+								case -1:
+									Uni = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("IdentREC")));
+									Interaction.MsgBox("Recibo/Documento " + Uni + " está em aberto!?");
+									oTDocs.Close();
+									return false;
+								default:
+									xx.DocumentStatus = new SourceDocumentsPaymentsPaymentDocumentStatus();
+									xx.DocumentStatus.PaymentStatusDate = Conversions.ToDate("" + oTDocs.GetValue(oTDocs.GetOrdinal("RegistoSys")));
+									if (Estado1 >= 0) {
+										xx.DocumentStatus.PaymentStatus = PaymentStatus.N;
+									} else {
+										xx.DocumentStatus.PaymentStatus = PaymentStatus.A;
+									}
+
+									xx.DocumentStatus.SourceID = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("UserID")));
+
+									if (bLinhaResTotal) {
+										xx.DocumentStatus.SourcePayment = SAFTPTSourcePayment.M;
+									} else {
+										xx.DocumentStatus.SourcePayment = SAFTPTSourcePayment.P;
+									}
+									break;
+							}
+							xx.SourceID = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("UserID")));
+							xx.SystemEntryDate = Conversions.ToDate("" + oTDocs.GetValue(oTDocs.GetOrdinal("RegistoSys")));
+							xx.CustomerID = Conversions.ToString(Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("EntidadeID"))));
+
+							ValorRetido = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("RetidoREC")));
+							xx.WithholdingTax = new WithholdingTax[1];
+							xx.WithholdingTax[0] = new WithholdingTax();
+							var _with7 = xx.WithholdingTax[0];
+							_with7.WithholdingTaxAmount = ValorRetido;
+
+							xx.DocumentTotals = new SourceDocumentsPaymentsPaymentDocumentTotals();
+							var _with6 = xx.DocumentTotals;
+							// Gross and net both take ValorREC and tax is zero, so the two totals
+							// are always equal.
+							_with6.GrossTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
+							_with6.NetTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
+							_with6.TaxPayable = decimal.Zero;
+						}
+
+						saftRGLI = new SourceDocumentsPaymentsPaymentLine();
+						saftRGLI.LineNumber = Conversions.ToString(iNL);
+
+						saftRGLI.SourceDocumentID = new SourceDocumentsPaymentsPaymentLineSourceDocumentID[1];
+						saftRGLI.SourceDocumentID[0] = new SourceDocumentsPaymentsPaymentLineSourceDocumentID();
+						var _with8 = saftRGLI.SourceDocumentID[0];
+						_with8.OriginatingON = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("LinhaInvoiceNo")));
+						// No linked document gives 'Sem linhas' from the query; a linked document
+						// whose SAFT_TxtNo is empty gives '' and is replaced here.
+						if (_with8.OriginatingON.Length == 0) {
+							_with8.OriginatingON = "Desconhecido";
+						}
+
+						_with8.InvoiceDate = Conversions.ToDate("" + oTDocs.GetString(oTDocs.GetOrdinal("LinhaDataEmissao")));
+						LinhaDesc = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("LinhaDesconto")));
+						XLiqCre = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("CreditoLinha")));
+						XLiqDeb = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("DebitoLinha")));
+
+						// SettlementAmount is written only when the line discount is positive.
+						if (decimal.Compare(LinhaDesc, decimal.Zero) > 0) {
+							saftRGLI.SettlementAmount = LinhaDesc;
+							saftRGLI.SettlementAmountSpecified = true;
+						}
+						// Each line carries either a credit or a debit, never both. A positive
+						// credit wins; otherwise the debit is written, even when it is zero, as
+						// happens for a receipt with no settlement rows.
+						if (decimal.Compare(XLiqCre, decimal.Zero) > 0) {
+							saftRGLI.ItemElementName = ItemChoiceType8.CreditAmount;
+							saftRGLI.Item = XLiqCre;
+						} else {
+							saftRGLI.ItemElementName = ItemChoiceType8.DebitAmount;
+							saftRGLI.Item = XLiqDeb;
+						}
+
+						if (xx.Line == null)
+						{
+							xx.Line = new SourceDocumentsPaymentsPaymentLine[1];
+						}
+						else
+						{
+							xx.Line = (SourceDocumentsPaymentsPaymentLine[])Utils.CopyArray(xx.Line, new SourceDocumentsPaymentsPaymentLine[checked(xx.Line.Length + 1)]);
+						}
+						xx.Line[checked(xx.Line.Length - 1)] = saftRGLI;
+
+						iDocIDAnterior = iDocID;
+					}
+					oTDocs.Close();
+				}
+
+				// Flushes the last receipt, which no later DocID change would save.
+				if (iDocIDAnterior != -1) {
+					if (Docs.Payment == null)
+					{
+						Docs.Payment = new SourceDocumentsPaymentsPayment[1];
+					}
+					else
+					{
+						Docs.Payment = (SourceDocumentsPaymentsPayment[])Utils.CopyArray(Docs.Payment, new SourceDocumentsPaymentsPayment[checked(Docs.Payment.Length + 1)]);
+					}
+					Docs.Payment[checked(Docs.Payment.Length - 1)] = xx;
+				}
+
+				var _with10 = Docs;
+				// TotalDeb and TotalCred are only zeroed in this method, so the document totals
+				// receive nothing from it; only the entry count grows, by the number of receipts.
+				_with10.NumberOfEntries = Conversions.ToString(Conversions.ToDouble(_with10.NumberOfEntries) + iCount);
+				_with10.TotalDebit = decimal.Add(_with10.TotalDebit, TotalDeb);
+				_with10.TotalCredit = decimal.Add(_with10.TotalCredit, TotalCred);
+
+			} catch (SqlException ex) {
+				bOK = false;
+				Interaction.MsgBox("Erro SQL em Documentos (RG)(" + Conversions.ToString(iDocID) + "):" + ex.Message);
+			} catch (DataException ex) {
+				bOK = false;
+				Interaction.MsgBox("Erro DATA em Documentos (RG) (" + Conversions.ToString(iDocID) + "):" + ex.Message);
+			} catch (Exception ex) {
+				bOK = false;
+				Interaction.MsgBox("Erro em Documento (RG)(" + Conversions.ToString(iDocID) + "):" + ex.Message);
+			}
+			return bOK;
+		}
+
+		#endregion
+
+		#region Utils
+		// Obtém um valor aproximado para a localidade, a partir do código postal
+		private string GetLocalidade(string sCP)
+		{
+			int p;
+			string sR = "";
+
+			p = 0;
+			sR = "#Desconhecido#";
+			if (sCP.Length > 0)
+			{
+				// Takes everything after the first space as the locality, e.g. "1000-001 Lisboa"
+				// gives "Lisboa". Empty text, text with no space, or text that starts with a space
+				// returns "#Desconhecido#". A null argument throws.
+				p = sCP.IndexOf(" ");
+				if (p > 0)
+				{
+					sR = sCP.Substring(p).Trim();
+					if (sR.Length == 0) sR = "#Desconhecido#";
+				}
+			}
+			return sR;
+		}
+		#endregion
+	}
+}
