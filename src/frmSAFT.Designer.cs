@@ -3,6 +3,24 @@ namespace SAFTv320
     public partial class frmSAFT : System.Windows.Forms.Form
     {
 
+        // Form overrides dispose to clean up the component list.
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                    components.Dispose();
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
+
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
@@ -604,5 +622,365 @@ namespace SAFTv320
                     _btn_File.Click += handler;
             }
         }
+        internal virtual System.Windows.Forms.Panel Panel1
+        {
+            get
+            {
+                return _Panel1;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Panel1 = value;
+            }
+        }
+        internal virtual System.Windows.Forms.RichTextBox Editor
+        {
+            get
+            {
+                return _Editor;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Editor = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Panel frNormal
+        {
+            get
+            {
+                return _frNormal;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _frNormal = value;
+            }
+        }
+        internal virtual System.Windows.Forms.DateTimePicker AoDia
+        {
+            get
+            {
+                return _AoDia;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _AoDia = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label3
+        {
+            get
+            {
+                return _Label3;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label3 = value;
+            }
+        }
+        internal virtual System.Windows.Forms.DateTimePicker DoDia
+        {
+            get
+            {
+                return _DoDia;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _DoDia = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label2
+        {
+            get
+            {
+                return _Label2;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label2 = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Panel frESpecial
+        {
+            get
+            {
+                return _frESpecial;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _frESpecial = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Button btMenos
+        {
+            get
+            {
+                return _btMenos;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _btMenos = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Button btMais
+        {
+            get
+            {
+                return _btMais;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _btMais = value;
+            }
+        }
+        internal virtual System.Windows.Forms.NumericUpDown EspAno
+        {
+            get
+            {
+                return _EspAno;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _EspAno = value;
+            }
+        }
+        internal virtual System.Windows.Forms.NumericUpDown EspMes
+        {
+            get
+            {
+                return _EspMes;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _EspMes = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Label lblcor
+        {
+            get
+            {
+                return _lblcor;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _lblcor = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Label lblProcesso
+        {
+            get
+            {
+                return _lblProcesso;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _lblProcesso = value;
+            }
+        }
+        internal virtual System.Windows.Forms.TextBox Info
+        {
+            get
+            {
+                return _Info;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Info = value;
+            }
+        }
+        internal virtual System.Windows.Forms.ProgressBar BarraV
+        {
+            get
+            {
+                return _BarraV;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _BarraV = value;
+            }
+        }
+        internal virtual System.Windows.Forms.ListView ListaDocs
+        {
+            get
+            {
+                return _ListaDocs;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _ListaDocs = value;
+            }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader Codigo
+        {
+            get
+            {
+                return _Codigo;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Codigo = value;
+            }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader Designação
+        {
+            get
+            {
+                return _Designação;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Designação = value;
+            }
+        }
+        internal virtual System.Windows.Forms.ColumnHeader SAFT
+        {
+            get
+            {
+                return _SAFT;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _SAFT = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Label lblEmpresa
+        {
+            get
+            {
+                return _lblEmpresa;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _lblEmpresa = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Label lbldata
+        {
+            get
+            {
+                return _lbldata;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _lbldata = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Timer Tm_Load
+        {
+            get
+            {
+                return _Tm_Load;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Tm_Load = value;
+            }
+        }
+        internal virtual System.Windows.Forms.HelpProvider Ajuda
+        {
+            get
+            {
+                return _Ajuda;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Ajuda = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label5
+        {
+            get
+            {
+                return _Label5;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _Label5 = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Button btn_analizar
+        {
+            get
+            {
+                return _btn_analizar;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _btn_analizar = value;
+            }
+        }
+        internal virtual System.Windows.Forms.Button btn_validar
+        {
+            get
+            {
+                return _btn_validar;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _btn_validar = value;
+            }
+        }
+        private System.Windows.Forms.TextBox _NomeFile;
+        private System.Windows.Forms.ProgressBar _BarraP;
+        private System.Windows.Forms.SaveFileDialog _oSaveFile;
+        private System.Windows.Forms.Button _btn_Saft;
+        private System.Windows.Forms.Label _Label1;
+        private System.Windows.Forms.Label _lblAno;
+        private System.Windows.Forms.Label _lblMes;
+        private System.Windows.Forms.Button _btn_Close;
+        private System.Windows.Forms.Button _btn_File;
+        private System.Windows.Forms.Panel _Panel1;
+        private System.Windows.Forms.RichTextBox _Editor;
+        private System.Windows.Forms.Panel _frNormal;
+        private System.Windows.Forms.DateTimePicker _AoDia;
+        private System.Windows.Forms.Label _Label3;
+        private System.Windows.Forms.DateTimePicker _DoDia;
+        private System.Windows.Forms.Label _Label2;
+        private System.Windows.Forms.Panel _frESpecial;
+        private System.Windows.Forms.Button _btMenos;
+        private System.Windows.Forms.Button _btMais;
+        private System.Windows.Forms.NumericUpDown _EspAno;
+        private System.Windows.Forms.NumericUpDown _EspMes;
+        private System.Windows.Forms.Label _lblcor;
+        private System.Windows.Forms.Label _lblProcesso;
+        private System.Windows.Forms.TextBox _Info;
+        private System.Windows.Forms.ProgressBar _BarraV;
+        private System.Windows.Forms.ListView _ListaDocs;
+        private System.Windows.Forms.ColumnHeader _Codigo;
+        private System.Windows.Forms.ColumnHeader _Designação;
+        private System.Windows.Forms.ColumnHeader _SAFT;
+        private System.Windows.Forms.Label _lblEmpresa;
+        private System.Windows.Forms.Label _lbldata;
+        private System.Windows.Forms.Timer _Tm_Load;
+        private System.Windows.Forms.HelpProvider _Ajuda;
+        private System.Windows.Forms.Label _Label5;
+        private System.Windows.Forms.Button _btn_analizar;
+        private System.Windows.Forms.Button _btn_validar;
     }
 }

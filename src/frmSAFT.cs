@@ -5,11 +5,71 @@ using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data.SqlClient;
+using System.Configuration;
+using System.IO;
+using System.Text;
+using System.Xml.Serialization;
 
 namespace SAFTv320
 {
 	public partial class frmSAFT
 	{
+		#region Janela
+		private string m_Connect;
+		private SqlConnection m_Conn;
+		private DateTime dDataInf;
+		private DateTime dDataSup;
+
+		public frmSAFT()
+		{
+			InitializeComponent();
+			frNormal.Visible = true;
+			// Ligação à base de dados indicada nas definições (App.config)
+			m_Connect = ConfigurationManager.ConnectionStrings["SAFTv320"].ConnectionString;
+			m_Conn = new SqlConnection(m_Connect);
+			m_Conn.Open();
+		}
+
+		// Fechar
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		// Escolher o ficheiro SAF-T a criar
+		private void Button3_Click(object sender, EventArgs e)
+		{
+			if (oSaveFile.ShowDialog() == DialogResult.OK) {
+				NomeFile.Text = oSaveFile.FileName;
+				btn_Saft.Enabled = true;
+			}
+		}
+
+		// Criar o ficheiro SAF-T com os recibos do período
+		private void Button4_Click(object sender, EventArgs e)
+		{
+			Customer[] Clientes = new Customer[0];
+			SourceDocumentsPayments Recibos = null;
+			dDataInf = DoDia.Value.Date;
+			dDataSup = AoDia.Value.Date;
+			AddInfo("Recibos de " + dDataInf.ToString("yyyy-MM-dd") + " a " + dDataSup.ToString("yyyy-MM-dd"));
+			if (PreencherRecibosGerais(ref Clientes, ref Recibos)) {
+				var oSAFT = new AuditFile();
+				oSAFT.SourceDocuments = new SourceDocuments();
+				oSAFT.SourceDocuments.Payments = Recibos;
+				using (var oFicheiro = new StreamWriter(NomeFile.Text, false, Encoding.GetEncoding(1252))) {
+					new XmlSerializer(typeof(AuditFile)).Serialize(oFicheiro, oSAFT);
+				}
+				AddInfo("Ficheiro criado: " + NomeFile.Text + " (" + Recibos.NumberOfEntries + " recibos)");
+			}
+		}
+
+		private void AddInfo(string sTexto)
+		{
+			Info.AppendText(sTexto + Environment.NewLine);
+		}
+		#endregion
+
 		#region Documento (RG)
 		/// <summary>
 		/// Builds one Payment per receipt (document type with SAFTTipoDoc = 9) issued between
@@ -289,13 +349,16 @@ namespace SAFTv320
 						}
 						// Each line carries either a credit or a debit, never both. A positive
 						// credit wins; otherwise the debit is written, even when it is zero, as
-						// happens for a receipt with no settlement rows.
+						// happens for a receipt with no settlement rows. Cancelled receipts (A)
+						// are left out of the totals.
 						if (decimal.Compare(XLiqCre, decimal.Zero) > 0) {
 							saftRGLI.ItemElementName = ItemChoiceType8.CreditAmount;
 							saftRGLI.Item = XLiqCre;
+							if (xx.DocumentStatus.PaymentStatus != PaymentStatus.A) TotalCred = decimal.Add(TotalCred, XLiqCre);
 						} else {
 							saftRGLI.ItemElementName = ItemChoiceType8.DebitAmount;
 							saftRGLI.Item = XLiqDeb;
+							if (xx.DocumentStatus.PaymentStatus != PaymentStatus.A) TotalDeb = decimal.Add(TotalDeb, XLiqDeb);
 						}
 
 						if (xx.Line == null)
@@ -327,8 +390,8 @@ namespace SAFTv320
 				}
 
 				var _with10 = Docs;
-				// TotalDeb and TotalCred are only zeroed in this method, so the document totals
-				// receive nothing from it; only the entry count grows, by the number of receipts.
+				// The entry count grows by the number of receipts, the document totals by the
+				// lines' debit and credit amounts of the receipts that are not cancelled.
 				_with10.NumberOfEntries = Conversions.ToString(Conversions.ToDouble(_with10.NumberOfEntries) + iCount);
 				_with10.TotalDebit = decimal.Add(_with10.TotalDebit, TotalDeb);
 				_with10.TotalCredit = decimal.Add(_with10.TotalCredit, TotalCred);
