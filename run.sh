@@ -15,7 +15,7 @@ trap "kill $stub" EXIT
 for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 display() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a "$@"; fi; }
 if [ "${1:-}" = test ]; then
-	display mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/net48/SAFTv320.Tests.dll -parallel none
+	display mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/net48/SAFTv320.Tests.dll -parallel none
 else
 	display mono src/bin/Debug/net48/SAFTv320.exe
 fi
