@@ -60,7 +60,9 @@ namespace SAFTv320.Tests
 		[Fact]
 		public void CriarFicheiro_EscreveOsRecibosDoPeriodoComOsTotais()
 		{
-			var xml = Criar(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+			EscolherFicheiroEPeriodo(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+			janela.btn_Saft.PerformClick();
+			var xml = XDocument.Load(ficheiro);
 
 			var recibos = xml.Root.Element(ns + "SourceDocuments").Element(ns + "Payments");
 			Assert.Equal("6", (string)recibos.Element(ns + "NumberOfEntries"));
@@ -89,10 +91,7 @@ namespace SAFTv320.Tests
 		[Fact]
 		public void CriarFicheiro_ReciboEmAbertoPáraComAMensagemESemFicheiro()
 		{
-			janela.NomeFile.Text = ficheiro;
-			janela.btn_Saft.Enabled = true;
-			janela.DoDia.Value = new DateTime(2024, 4, 1);
-			janela.AoDia.Value = new DateTime(2024, 4, 30);
+			EscolherFicheiroEPeriodo(new DateTime(2024, 4, 1), new DateTime(2024, 4, 30));
 
 			var mensagem = Responder("OK", janela.btn_Saft.PerformClick);
 
@@ -107,13 +106,11 @@ namespace SAFTv320.Tests
 			Assert.True(janela.IsDisposed);
 		}
 
-		XDocument Criar(DateTime desde, DateTime ate)
+		void EscolherFicheiroEPeriodo(DateTime desde, DateTime ate)
 		{
 			Responder("Save", janela.btn_File.PerformClick);
 			janela.DoDia.Value = desde;
 			janela.AoDia.Value = ate;
-			janela.btn_Saft.PerformClick();
-			return XDocument.Load(ficheiro);
 		}
 
 		static IEnumerable<string> Linhas(XElement recibo)

@@ -107,14 +107,15 @@ static class Tds
     static void Write(Stream s, byte[] msg)
     {
         byte id = 1;
-        for (int off = 0; off < msg.Length || off == 0; off += 4088)
+        int off = 0;
+        do
         {
             int len = Math.Min(4088, msg.Length - off);
             bool last = off + len >= msg.Length;
             s.Write(new byte[] { 4, (byte)(last ? 1 : 0), (byte)((len + 8) >> 8), (byte)(len + 8), 0, 0, id++, 0 });
             s.Write(msg, off, len);
-            if (last) break;
-        }
+            off += len;
+        } while (off < msg.Length);
     }
 
     static void Batch(BinaryWriter w, SqliteConnection db, string sql)
