@@ -405,6 +405,9 @@ namespace SAFTv320
 			} catch (Exception ex) {
 				bOK = false;
 				Interaction.MsgBox("Erro em Documento (RG)(" + Conversions.ToString(iDocID) + "):" + ex.Message);
+			} finally {
+				// Fecha o leitor deixado aberto por um erro, para não bloquear a ligação partilhada
+				if (oTDocs != null) oTDocs.Close();
 			}
 			return bOK;
 		}
