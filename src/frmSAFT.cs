@@ -128,11 +128,10 @@ namespace SAFTv320
 				//Ciclo para a tabela dos tipos de documento
 				Sql_DocType = sqlDocType;
 				sSql = Sql_DocType;
-				var _with1 = sqlCMD;
-				_with1.CommandText = sSql;
-				_with1.CommandTimeout = iTimOut;
-				_with1.CommandType = CommandType.Text;
-				oTDocs = _with1.ExecuteReader();
+				sqlCMD.CommandText = sSql;
+				sqlCMD.CommandTimeout = iTimOut;
+				sqlCMD.CommandType = CommandType.Text;
+				oTDocs = sqlCMD.ExecuteReader();
 
 				// Preenche a lista de todos os tipos de documento obtidos na query simples no inicio da funcao
 				while (oTDocs.Read()) {
@@ -190,14 +189,12 @@ namespace SAFTv320
 						" WHERE T.IdTipoDoc = " + lTipoDocID[iT2] + " AND D.DatEmiDocCC >= '" + dDataInf.ToString("yyyy-MM-dd") + "' AND D.DatEmiDocCC <= '" + dDataSup.ToString("yyyy-MM-dd") + "' ORDER BY T.IdTipoDoc, D.IdCC, L.IdLiqCC ";
 
 					sSql = sSqlMov;
-					var _with2 = sqlCMD;
-					_with2.CommandText = sSql;
-					_with2.CommandTimeout = iTimOut;
-					_with2.CommandType = CommandType.Text;
-					oTDocs = _with2.ExecuteReader();
+					sqlCMD.CommandText = sSql;
+					sqlCMD.CommandTimeout = iTimOut;
+					sqlCMD.CommandType = CommandType.Text;
+					oTDocs = sqlCMD.ExecuteReader();
 
-					var _with3 = BarraV;
-					_with3.Value = checked(_with3.Value + 1);
+					BarraV.Value = checked(BarraV.Value + 1);
 
 					// The non-short-circuit & calls Read() even when bActivo is false, so the
 					// reader advances either way.
@@ -312,16 +309,14 @@ namespace SAFTv320
 							ValorRetido = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("RetidoREC")));
 							xx.WithholdingTax = new WithholdingTax[1];
 							xx.WithholdingTax[0] = new WithholdingTax();
-							var _with7 = xx.WithholdingTax[0];
-							_with7.WithholdingTaxAmount = ValorRetido;
+							xx.WithholdingTax[0].WithholdingTaxAmount = ValorRetido;
 
 							xx.DocumentTotals = new SourceDocumentsPaymentsPaymentDocumentTotals();
-							var _with6 = xx.DocumentTotals;
 							// Gross and net both take ValorREC and tax is zero, so the two totals
 							// are always equal.
-							_with6.GrossTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
-							_with6.NetTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
-							_with6.TaxPayable = decimal.Zero;
+							xx.DocumentTotals.GrossTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
+							xx.DocumentTotals.NetTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
+							xx.DocumentTotals.TaxPayable = decimal.Zero;
 						}
 
 						saftRGLI = new SourceDocumentsPaymentsPaymentLine();
@@ -329,15 +324,14 @@ namespace SAFTv320
 
 						saftRGLI.SourceDocumentID = new SourceDocumentsPaymentsPaymentLineSourceDocumentID[1];
 						saftRGLI.SourceDocumentID[0] = new SourceDocumentsPaymentsPaymentLineSourceDocumentID();
-						var _with8 = saftRGLI.SourceDocumentID[0];
-						_with8.OriginatingON = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("LinhaInvoiceNo")));
+						saftRGLI.SourceDocumentID[0].OriginatingON = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("LinhaInvoiceNo")));
 						// No linked document gives 'Sem linhas' from the query; a linked document
 						// whose SAFT_TxtNo is empty gives '' and is replaced here.
-						if (_with8.OriginatingON.Length == 0) {
-							_with8.OriginatingON = "Desconhecido";
+						if (saftRGLI.SourceDocumentID[0].OriginatingON.Length == 0) {
+							saftRGLI.SourceDocumentID[0].OriginatingON = "Desconhecido";
 						}
 
-						_with8.InvoiceDate = Conversions.ToDate("" + oTDocs.GetString(oTDocs.GetOrdinal("LinhaDataEmissao")));
+						saftRGLI.SourceDocumentID[0].InvoiceDate = Conversions.ToDate("" + oTDocs.GetString(oTDocs.GetOrdinal("LinhaDataEmissao")));
 						LinhaDesc = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("LinhaDesconto")));
 						XLiqCre = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("CreditoLinha")));
 						XLiqDeb = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("DebitoLinha")));
@@ -389,12 +383,11 @@ namespace SAFTv320
 					Docs.Payment[checked(Docs.Payment.Length - 1)] = xx;
 				}
 
-				var _with10 = Docs;
 				// The entry count grows by the number of receipts, the document totals by the
 				// lines' debit and credit amounts of the receipts that are not cancelled.
-				_with10.NumberOfEntries = Conversions.ToString(Conversions.ToDouble(_with10.NumberOfEntries) + iCount);
-				_with10.TotalDebit = decimal.Add(_with10.TotalDebit, TotalDeb);
-				_with10.TotalCredit = decimal.Add(_with10.TotalCredit, TotalCred);
+				Docs.NumberOfEntries = Conversions.ToString(Conversions.ToDouble(Docs.NumberOfEntries) + iCount);
+				Docs.TotalDebit = decimal.Add(Docs.TotalDebit, TotalDeb);
+				Docs.TotalCredit = decimal.Add(Docs.TotalCredit, TotalCred);
 
 			} catch (SqlException ex) {
 				bOK = false;
