@@ -89,10 +89,8 @@ namespace SAFTv320
 			SourceDocumentsPaymentsPaymentLine saftRGLI;
 			ComandoSQL oComandos;
 			List<int> lTipoDocID;
-			string Sql_DocType;
 			const string sqlDocType = "SELECT DISTINCT R.IdTipoDocCC as IdTipoDoc,  T.TipoCCDoc, T.SAFTTipoDoc AS SAFT, T.DestTipoDoc As TipoEnt " + " FROM CCorrente AS R (NOLOCK)  INNER JOIN TipoDocumento AS T (NOLOCK) ON R.IdTipoDocCC = T.IdTipoDoc " + " WHERE SAFTTipoDoc = 9 ";
 			int iT2;
-			string sSqlMov;
 			int iDocID = 0;
 			int iDocIDAnterior = 0;
 			int iTipo1 = 0;
@@ -126,8 +124,7 @@ namespace SAFTv320
 			// Ciclo por Tipo de Documento
 			try {
 				//Ciclo para a tabela dos tipos de documento
-				Sql_DocType = sqlDocType;
-				sSql = Sql_DocType;
+				sSql = sqlDocType;
 				sqlCMD.CommandText = sSql;
 				sqlCMD.CommandTimeout = iTimOut;
 				sqlCMD.CommandType = CommandType.Text;
@@ -166,7 +163,7 @@ namespace SAFTv320
 				for (iT2 = 0; iT2 <= loopTo; iT2++) {
 					AddInfo("Passar (Recibos) TipoDocID = " + lTipoDocID[iT2]);
 
-					sSqlMov = "SELECT D.SAFT_TxtNo AS PaymentRefNo, D.TxtNumDocCC AS IdentREC," + 
+					sSql = "SELECT D.SAFT_TxtNo AS PaymentRefNo, D.TxtNumDocCC AS IdentREC," + 
 						" D.IdCC AS DocID, D.DatEmiDocCC AS DataEmissao, T.SaftTipoDoc AS SAFT_Tipo, " + 
 						" T.SerieTipoDoc AS SerieSAFT, D.NumDocCC AS NumeroREC, D.SituacaoCC AS EstadoREC, " + 
 						" D.ValorCreCC AS ValorREC, D.InsertDate AS RegistoSys, D.ValorRetidoCC AS RetidoREC, " + 
@@ -188,7 +185,6 @@ namespace SAFTv320
 						" LEFT JOIN TipoLinhaCC AS R (NOLOCK) ON D.IdTipoRetencaoCC = R.IdTipoCC " +
 						" WHERE T.IdTipoDoc = " + lTipoDocID[iT2] + " AND D.DatEmiDocCC >= '" + dDataInf.ToString("yyyy-MM-dd") + "' AND D.DatEmiDocCC <= '" + dDataSup.ToString("yyyy-MM-dd") + "' ORDER BY T.IdTipoDoc, D.IdCC, L.IdLiqCC ";
 
-					sSql = sSqlMov;
 					sqlCMD.CommandText = sSql;
 					sqlCMD.CommandTimeout = iTimOut;
 					sqlCMD.CommandType = CommandType.Text;
@@ -274,7 +270,7 @@ namespace SAFTv320
 							// here but not read later in this method.
 							bLinhaResTotal = !(iTipo1 == 0);
 
-							Estado1 = Conversions.ToInteger(Strings.Trim(Conversions.ToString("" + oTDocs.GetValue(oTDocs.GetOrdinal("EstadoREC")))));
+							Estado1 = Conversions.ToInteger(Strings.Trim("" + oTDocs.GetValue(oTDocs.GetOrdinal("EstadoREC"))));
 							// -1 means the receipt is still open; the whole export stops with
 							// false and nothing is flushed. Other negative values are exported as
 							// cancelled (A), zero and positive values as normal (N).
