@@ -94,7 +94,7 @@ namespace SAFTv320
 			int iDocID = 0;
 			int iDocIDAnterior = 0;
 			int iTipo1 = 0;
-			int iT1 = 0;
+			int iLiqID = 0;
 			int iCount;
 			int Estado1 = 0;
 			string Uni = "";
@@ -107,7 +107,7 @@ namespace SAFTv320
 			decimal TotalDeb = default(decimal);
 			decimal LinhaDesc = default(decimal);
 			decimal ValorRetido = default(decimal);
-			SourceDocumentsPaymentsPayment xx = null;
+			SourceDocumentsPaymentsPayment saftRG = null;
 			sSql = "";
 			ConnBuilder = new SqlConnectionStringBuilder(m_Connect);
 			iTimOut = Conversions.ToInteger("" + ConnBuilder["Connect Timeout"]);
@@ -196,7 +196,7 @@ namespace SAFTv320
 					// reader advances either way.
 					while (oTDocs.Read() & bActivo) {
 						iDocID = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("DocID")));
-						iT1 = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("LiqID")));
+						iLiqID = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("LiqID")));
 
 						// The query returns one row per settlement line, ordered by IdCC, so a
 						// change of DocID means the previous receipt is complete. This relies on
@@ -213,9 +213,9 @@ namespace SAFTv320
 								{
 									Docs.Payment = (SourceDocumentsPaymentsPayment[])Utils.CopyArray(Docs.Payment, new SourceDocumentsPaymentsPayment[checked(Docs.Payment.Length + 1)]);
 								}
-								Docs.Payment[checked(Docs.Payment.Length - 1)] = xx;
+								Docs.Payment[checked(Docs.Payment.Length - 1)] = saftRG;
 							}
-							xx = new SourceDocumentsPaymentsPayment();
+							saftRG = new SourceDocumentsPaymentsPayment();
 
 							iNL = 0;
 							iCount = checked(iCount + 1);
@@ -235,19 +235,19 @@ namespace SAFTv320
 							if (Uni.Length == 0) {
 								Uni = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("NumDocSaft")));
 							}
-							xx.PaymentRefNo = Uni;
-							xx.ATCUD = "0";
+							saftRG.PaymentRefNo = Uni;
+							saftRG.ATCUD = "0";
 							// Data de Emissão do Pagamento
-							xx.TransactionDate = SAFTv320.Cyraren.Rotinas.CVTextoData(Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("DataEmissao"))));
-							xx.Period = Conversions.ToString(DateAndTime.Month(xx.TransactionDate));
-							xx.SystemID = Conversions.ToString(iDocID); // USA O PK DE Documento
+							saftRG.TransactionDate = SAFTv320.Cyraren.Rotinas.CVTextoData(Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("DataEmissao"))));
+							saftRG.Period = Conversions.ToString(DateAndTime.Month(saftRG.TransactionDate));
+							saftRG.SystemID = Conversions.ToString(iDocID); // USA O PK DE Documento
 							iTipo1 = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("SAFT_Tipo")));
 							switch (iTipo1) {
 								case 9:
-									xx.PaymentType = SAFTPTPaymentType.RG;
+									saftRG.PaymentType = SAFTPTPaymentType.RG;
 									break;
 								default:
-									xx.PaymentType = SAFTPTPaymentType.RC;
+									saftRG.PaymentType = SAFTPTPaymentType.RC;
 									break;
 							}
 							iTipo1 = Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("SAFT_Use")));
@@ -281,38 +281,38 @@ namespace SAFTv320
 									oTDocs.Close();
 									return false;
 								default:
-									xx.DocumentStatus = new SourceDocumentsPaymentsPaymentDocumentStatus();
-									xx.DocumentStatus.PaymentStatusDate = Conversions.ToDate("" + oTDocs.GetValue(oTDocs.GetOrdinal("RegistoSys")));
+									saftRG.DocumentStatus = new SourceDocumentsPaymentsPaymentDocumentStatus();
+									saftRG.DocumentStatus.PaymentStatusDate = Conversions.ToDate("" + oTDocs.GetValue(oTDocs.GetOrdinal("RegistoSys")));
 									if (Estado1 >= 0) {
-										xx.DocumentStatus.PaymentStatus = PaymentStatus.N;
+										saftRG.DocumentStatus.PaymentStatus = PaymentStatus.N;
 									} else {
-										xx.DocumentStatus.PaymentStatus = PaymentStatus.A;
+										saftRG.DocumentStatus.PaymentStatus = PaymentStatus.A;
 									}
 
-									xx.DocumentStatus.SourceID = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("UserID")));
+									saftRG.DocumentStatus.SourceID = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("UserID")));
 
 									if (bLinhaResTotal) {
-										xx.DocumentStatus.SourcePayment = SAFTPTSourcePayment.M;
+										saftRG.DocumentStatus.SourcePayment = SAFTPTSourcePayment.M;
 									} else {
-										xx.DocumentStatus.SourcePayment = SAFTPTSourcePayment.P;
+										saftRG.DocumentStatus.SourcePayment = SAFTPTSourcePayment.P;
 									}
 									break;
 							}
-							xx.SourceID = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("UserID")));
-							xx.SystemEntryDate = Conversions.ToDate("" + oTDocs.GetValue(oTDocs.GetOrdinal("RegistoSys")));
-							xx.CustomerID = Conversions.ToString(Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("EntidadeID"))));
+							saftRG.SourceID = Strings.Trim("" + oTDocs.GetString(oTDocs.GetOrdinal("UserID")));
+							saftRG.SystemEntryDate = Conversions.ToDate("" + oTDocs.GetValue(oTDocs.GetOrdinal("RegistoSys")));
+							saftRG.CustomerID = Conversions.ToString(Conversions.ToInteger("" + oTDocs.GetValue(oTDocs.GetOrdinal("EntidadeID"))));
 
 							ValorRetido = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("RetidoREC")));
-							xx.WithholdingTax = new WithholdingTax[1];
-							xx.WithholdingTax[0] = new WithholdingTax();
-							xx.WithholdingTax[0].WithholdingTaxAmount = ValorRetido;
+							saftRG.WithholdingTax = new WithholdingTax[1];
+							saftRG.WithholdingTax[0] = new WithholdingTax();
+							saftRG.WithholdingTax[0].WithholdingTaxAmount = ValorRetido;
 
-							xx.DocumentTotals = new SourceDocumentsPaymentsPaymentDocumentTotals();
+							saftRG.DocumentTotals = new SourceDocumentsPaymentsPaymentDocumentTotals();
 							// Gross and net both take ValorREC and tax is zero, so the two totals
 							// are always equal.
-							xx.DocumentTotals.GrossTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
-							xx.DocumentTotals.NetTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
-							xx.DocumentTotals.TaxPayable = decimal.Zero;
+							saftRG.DocumentTotals.GrossTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
+							saftRG.DocumentTotals.NetTotal = Conversions.ToDecimal("" + oTDocs.GetValue(oTDocs.GetOrdinal("ValorREC")));
+							saftRG.DocumentTotals.TaxPayable = decimal.Zero;
 						}
 
 						saftRGLI = new SourceDocumentsPaymentsPaymentLine();
@@ -344,22 +344,22 @@ namespace SAFTv320
 						if (decimal.Compare(XLiqCre, decimal.Zero) > 0) {
 							saftRGLI.ItemElementName = ItemChoiceType8.CreditAmount;
 							saftRGLI.Item = XLiqCre;
-							if (xx.DocumentStatus.PaymentStatus != PaymentStatus.A) TotalCred = decimal.Add(TotalCred, XLiqCre);
+							if (saftRG.DocumentStatus.PaymentStatus != PaymentStatus.A) TotalCred = decimal.Add(TotalCred, XLiqCre);
 						} else {
 							saftRGLI.ItemElementName = ItemChoiceType8.DebitAmount;
 							saftRGLI.Item = XLiqDeb;
-							if (xx.DocumentStatus.PaymentStatus != PaymentStatus.A) TotalDeb = decimal.Add(TotalDeb, XLiqDeb);
+							if (saftRG.DocumentStatus.PaymentStatus != PaymentStatus.A) TotalDeb = decimal.Add(TotalDeb, XLiqDeb);
 						}
 
-						if (xx.Line == null)
+						if (saftRG.Line == null)
 						{
-							xx.Line = new SourceDocumentsPaymentsPaymentLine[1];
+							saftRG.Line = new SourceDocumentsPaymentsPaymentLine[1];
 						}
 						else
 						{
-							xx.Line = (SourceDocumentsPaymentsPaymentLine[])Utils.CopyArray(xx.Line, new SourceDocumentsPaymentsPaymentLine[checked(xx.Line.Length + 1)]);
+							saftRG.Line = (SourceDocumentsPaymentsPaymentLine[])Utils.CopyArray(saftRG.Line, new SourceDocumentsPaymentsPaymentLine[checked(saftRG.Line.Length + 1)]);
 						}
-						xx.Line[checked(xx.Line.Length - 1)] = saftRGLI;
+						saftRG.Line[checked(saftRG.Line.Length - 1)] = saftRGLI;
 
 						iDocIDAnterior = iDocID;
 					}
@@ -376,7 +376,7 @@ namespace SAFTv320
 					{
 						Docs.Payment = (SourceDocumentsPaymentsPayment[])Utils.CopyArray(Docs.Payment, new SourceDocumentsPaymentsPayment[checked(Docs.Payment.Length + 1)]);
 					}
-					Docs.Payment[checked(Docs.Payment.Length - 1)] = xx;
+					Docs.Payment[checked(Docs.Payment.Length - 1)] = saftRG;
 				}
 
 				// The entry count grows by the number of receipts, the document totals by the
